@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+namespace ERP.Win.ReportAnalyseDefineByMulti
+{
+    partial class frmConditDefine
+    {
+
+    }
+}
