@@ -71,7 +71,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         {
             if (dgvAdded.CurrentCell == null) return;
             int indx = dgvAdded.CurrentCell.RowIndex;
-            dgvAdded.Rows.Remove(dgvAdded.Rows[indx]);
+            ((DataRowView)dgvAdded.Rows[indx].DataBoundItem).Delete();
 
         }
 
@@ -233,8 +233,8 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
             DataTable dt = StringSpliter.SpliterSqlStringGetFieldsAsDataTable(_sqlString);
             dt.Columns[1].ColumnName = "字段名";
             dt.Columns[2].ColumnName = "字段标题";
-            dgvCol.DataSource = dt;
             dt.Columns.Remove(dt.Columns[0]);
+            dgvCol.DataSource = dt;
 
             dgvCol.Columns[0].Width = 80;
             dgvCol.Columns[1].Width = 120;

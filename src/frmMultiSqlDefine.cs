@@ -48,6 +48,35 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
             // Filling the boxes waits for Load so that properties the caller assigns after
             // construction are already in place.
             this.Load += new EventHandler(frmMultiSqlDefine_Load);
+            btnOK.Click += new EventHandler(btnOK_Click);
+            btnCancel.Click += new EventHandler(btnCancel_Click);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                SetValue();
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                this.ShowMessage(ex.Message);
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.DialogResult = DialogResult.Cancel;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                this.ShowMessage(ex.Message);
+            }
         }
 
         private void frmMultiSqlDefine_Load(object sender, EventArgs e)

@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-namespace ERP.Win.ReportAnalyseDefineByMulti
-{
-    partial class frmConditDefine
-    {
-
-    }
-}
