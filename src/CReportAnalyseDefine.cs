@@ -93,10 +93,12 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
                 if (isAddNew)
                 {
                     //用户输入报表编码,报表名称,使用范围,报表类型...
-                    frmNewReport frmReport = new frmNewReport();
-                    frmReport.ShowDialog();
-                    if (frmReport.DialogResult == DialogResult.Cancel)
-                        return;
+                    using (frmNewReport frmReport = new frmNewReport())
+                    {
+                        frmReport.ShowDialog();
+                        if (frmReport.DialogResult == DialogResult.Cancel)
+                            return;
+                    }
                 }
 
                 //执行向导
@@ -115,12 +117,13 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
                 if (frmAnalyse.DialogResult == DialogResult.OK)
                     dialogResult = DialogResult.OK;
                 else dialogResult = DialogResult.Cancel;
+                frmAnalyse.Dispose();
             }
             catch (Exception e)
             {
                 //显示错误提示信息,来自Common.Win
-                FormBase f = new FormBase();
-                f.ShowMessage(e.Message);
+                using (FormBase f = new FormBase())
+                    f.ShowMessage(e.Message);
             }
         }
 

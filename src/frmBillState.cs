@@ -143,6 +143,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         private void AddCurr()
         {
             if (string.IsNullOrEmpty(rmCaption.Text)) throw new Exception("标题内容不能为空.");
+            if (rmCaption.Text.IndexOfAny(new char[] { ';', '|' }) >= 0) throw new Exception("标题内容不能包含';'或'|'.");
             if (string.IsNullOrEmpty(rmValue.Text)) throw new Exception("值内容不能为空.");
             if (string.IsNullOrEmpty(rmName.Text)) throw new Exception("名称内容不能为空.");
             if (dgvCol.Rows.Count == 0) return;

@@ -237,6 +237,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         private void Create()
         {
             if (string.IsNullOrEmpty(rmCaption.Text)) throw new Exception("标题内容不能为空.");
+            if (rmCaption.Text.IndexOfAny(new char[] { ';', '|' }) >= 0) throw new Exception("标题内容不能包含';'或'|'.");
             if (colGrid.SelectedRows().Length == 0) throw new Exception("未选择字段列,不允许生成.");
             if (boundGrid.SelectedRows().Length == 0) throw new Exception("未选择绑定属性,不允许生成.");
 

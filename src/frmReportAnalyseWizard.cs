@@ -58,11 +58,13 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         {
             try
             {
-                frmMultiSqlDefine frm = new frmMultiSqlDefine();
-                frm.FormType = FormTypeEnum.New;
-                if (frm.ShowDialog() != DialogResult.OK) return;
-                frm.AnalyseReportExtend.AnalyseReportGuid = ReportGuid;
-                AddSource(frm.AnalyseReportExtend);
+                using (frmMultiSqlDefine frm = new frmMultiSqlDefine())
+                {
+                    frm.FormType = FormTypeEnum.New;
+                    if (frm.ShowDialog() != DialogResult.OK) return;
+                    frm.AnalyseReportExtend.AnalyseReportGuid = ReportGuid;
+                    AddSource(frm.AnalyseReportExtend);
+                }
             }
             catch (Exception ex)
             {
@@ -75,10 +77,12 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
             try
             {
                 AnalyseReportExtend source = SelectedSource();
-                frmMultiSqlDefine frm = new frmMultiSqlDefine();
-                frm.FormType = FormTypeEnum.Edit;
-                frm.AnalyseReportExtend = source;
-                if (frm.ShowDialog() != DialogResult.OK) return;
+                using (frmMultiSqlDefine frm = new frmMultiSqlDefine())
+                {
+                    frm.FormType = FormTypeEnum.Edit;
+                    frm.AnalyseReportExtend = source;
+                    if (frm.ShowDialog() != DialogResult.OK) return;
+                }
                 lvSource.SelectedItems[0].SubItems[0].Text = source.Title;
                 lvSource.SelectedItems[0].SubItems[1].Text = source.SqlString;
             }
@@ -92,13 +96,15 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         {
             try
             {
-                frmConditDefine frm = new frmConditDefine();
-                frm.SqlString = SelectedSource().SqlString;
-                frm.ConditDefine = rmCondit.Text;
-                frm.FacadeURL = this.FacadeURL;
-                frm.LinkType = this.LinkType;
-                if (frm.ShowDialog() == DialogResult.OK)
-                    rmCondit.Text = frm.ConditDefine;
+                using (frmConditDefine frm = new frmConditDefine())
+                {
+                    frm.SqlString = SelectedSource().SqlString;
+                    frm.ConditDefine = rmCondit.Text;
+                    frm.FacadeURL = this.FacadeURL;
+                    frm.LinkType = this.LinkType;
+                    if (frm.ShowDialog() == DialogResult.OK)
+                        rmCondit.Text = frm.ConditDefine;
+                }
             }
             catch (Exception ex)
             {
@@ -110,11 +116,13 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         {
             try
             {
-                frmBillState frm = new frmBillState();
-                frm.SqlString = SelectedSource().SqlString;
-                frm.BillState = rmBillState.Text;
-                if (frm.ShowDialog() == DialogResult.OK)
-                    rmBillState.Text = frm.BillState;
+                using (frmBillState frm = new frmBillState())
+                {
+                    frm.SqlString = SelectedSource().SqlString;
+                    frm.BillState = rmBillState.Text;
+                    if (frm.ShowDialog() == DialogResult.OK)
+                        rmBillState.Text = frm.BillState;
+                }
             }
             catch (Exception ex)
             {
