@@ -28,9 +28,9 @@ namespace ERP.Win.ReportAnalyseDefineByMulti.Entity
         private string sqlString;
         private string filterString;
         private string title;
-        private bool tabPage99;
-        private bool tabPage2;
-        private bool tabPage3;
+        private bool isFlatGrid;
+        private bool isChart;
+        private bool isCrossGrid;
         private int pageSize;
         /// <summary>
         /// 分析式报表扩展表内码
@@ -77,24 +77,24 @@ namespace ERP.Win.ReportAnalyseDefineByMulti.Entity
         /// </summary>
         public bool IsFlatGrid
         {
-            get { return tabPage99; }
-            set { tabPage99 = value; }
+            get { return isFlatGrid; }
+            set { isFlatGrid = value; }
         }
         /// <summary>
         /// 是否图表式
         /// </summary>
         public bool IsChart
         {
-            get { return tabPage2; }
-            set { tabPage2 = value; }
+            get { return isChart; }
+            set { isChart = value; }
         }
         /// <summary>
         /// 是否交叉表格式
         /// </summary>
         public bool IsCrossGrid
         {
-            get { return tabPage3; }
-            set { tabPage3 = value; }
+            get { return isCrossGrid; }
+            set { isCrossGrid = value; }
         }
         /// <summary>
         /// 报表结果集单页最大记录数,如果值等于0,表明不进行分页...
