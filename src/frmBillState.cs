@@ -19,11 +19,11 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         private NetAccesser accesser = null;
         private Hashtable ht = null;
 
-        private string _stateName;
+        private string _billState;
         public string BillState
         {
-            get { return _stateName; }
-            set { _stateName = value; }
+            get { return _billState; }
+            set { _billState = value; }
         }
         private string _sqlString = string.Empty;
         public string SqlString
@@ -268,7 +268,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
             if (indx == dgvAdded.Rows.Count - 1) return;
 
             string tmp = string.Empty;
-            for (int i = 0; i < dgvCol.Columns.Count; i++)
+            for (int i = 0; i < dgvAdded.Columns.Count; i++)
             {
                 tmp = dgvAdded.Rows[indx].Cells[i].Value.ToString();
                 dgvAdded.Rows[indx].Cells[i].Value = dgvAdded.Rows[indx + 1].Cells[i].Value;
@@ -291,7 +291,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
             if (indx == 0) return;
 
             string tmp = string.Empty;
-            for (int i = 0; i < dgvCol.Columns.Count; i++)
+            for (int i = 0; i < dgvAdded.Columns.Count; i++)
             {
                 tmp = dgvAdded.Rows[indx].Cells[i].Value.ToString();
                 dgvAdded.Rows[indx].Cells[i].Value = dgvAdded.Rows[indx - 1].Cells[i].Value;
