@@ -152,7 +152,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
         {
             try
             {
-                System.Text.StringBuilder builder = new System.Text.StringBuilder();
+                StringBuilder builder = new StringBuilder();
                 for (int i = 0; i < lvCondit.Items.Count; i++)
                 {
                     builder.Append(lvCondit.Items[i].SubItems[1].Text);
@@ -196,8 +196,7 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
                     string[] split = ConditDefine.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                     for (int i = 0; i < split.Length; i++)
                     {
-                        string array = split[i];
-                        string[] childSpliter = array.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] childSpliter = split[i].Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                         ListViewItem item = new ListViewItem(new string[] { childSpliter[1], childSpliter[0], childSpliter[2] });
                         this.lvCondit.Items.Add(item);
                     }
@@ -241,16 +240,16 @@ namespace ERP.Win.ReportAnalyseDefineByMulti
             if (colGrid.SelectedRows().Length == 0) throw new Exception("未选择字段列,不允许生成.");
             if (boundGrid.SelectedRows().Length == 0) throw new Exception("未选择绑定属性,不允许生成.");
 
-            string filter = rmCaption.Text.Contains(":") ? rmCaption.Text : rmCaption.Text + ":";
+            string caption = rmCaption.Text.Contains(":") ? rmCaption.Text : rmCaption.Text + ":";
             for (int i = 0; i < this.lvCondit.Items.Count; i++)
             {
-                if (this.lvCondit.Items[i].SubItems[0].Text == filter)
+                if (this.lvCondit.Items[i].SubItems[0].Text == caption)
                 {
                     throw new Exception("当前标题已经存在.");
                 }
             }
             ListViewItem item = new ListViewItem(new string[] {
-                rmCaption.Text.Contains(":")?rmCaption.Text: rmCaption.Text+":",
+                caption,
                 colGrid.GetCellText("字段名").ToString(),
                 boundGrid.GetCellText("绑定属性代码").ToString()
             });
